@@ -1,0 +1,13 @@
+namespace _dravaTixFirmwareUpdater.Hid
+{
+    /// <summary>
+    /// Has no state; its only constructor does nothing.
+    /// </summary>
+    public class DLD
+    {
+        public DLD()
+        {
+
+        }
+    }
+}

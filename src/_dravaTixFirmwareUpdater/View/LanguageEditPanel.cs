@@ -1,0 +1,199 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+
+using _dravaTixFirmwareUpdater.Others;
+using _dravaTixFirmwareUpdater.Properties;
+
+namespace _dravaTixFirmwareUpdater.View
+{
+	/// <summary>
+	/// Two-entry language list. A click hides the panel, notifies the owner, then asks about a
+	/// restart if the choice differs from the saved setting.
+	/// </summary>
+	public class LanguageEditPanel : UserControl
+	{
+		public delegate void LanguageEditPanelDelegateClick();
+
+		private System.Windows.Forms.Label editTimer;
+
+		private System.Windows.Forms.Label deleteTimer;
+
+		public LanguageEditPanelDelegateClick languageEditPanelDelegateClick;
+
+		public int timerIndex;
+
+		private System.ComponentModel.IContainer components = null;
+
+		private Color C_Menu_Title_Normal_Color = Color.FromArgb(0xFF, 0x00, 0x00, 0x00);
+		private Color C_Menu_Title_Focus_Color  = Color.FromArgb(0xFF, 0x80, 0xD5, 0xFF);
+		private int color = 58;
+		private int colorA = 255;
+
+		public LanguageEditPanel()
+		{
+			InitializeComponent();
+		}
+
+		private void hide()
+		{
+			Visible = false;
+		}
+
+		private void initListString()
+		{
+			int paddingTop    = 5;
+			int paddingLeft   = 4;
+			// Two rows share the height left after three paddings (above, between, below). A
+			// Height of 70 gives (70 - 15) * 0.5 = 27.5, truncated to 27.
+			int itemHeight    = (int)((Height -3 * paddingTop) *0.5F);
+			int itemWidth     = Width - paddingLeft * 2;
+
+			// editTimer is the Simplified Chinese entry (code 1) and deleteTimer the English entry
+			// (code 2).
+			editTimer = new Label();
+			editTimer.Location = new System.Drawing.Point(paddingLeft, paddingTop);
+			editTimer.Text = "简体中文";
+			editTimer.Size = new Size(itemWidth, itemHeight);
+			editTimer.TextAlign = ContentAlignment.MiddleCenter;
+			editTimer.Font = new System.Drawing.Font("微软雅黑", 11F, System.Drawing.FontStyle.Regular);
+
+			editTimer.Click      += new EventHandler(ListString_Click);
+			editTimer.MouseLeave += new EventHandler(ListString_MouseLeave);
+			editTimer.MouseEnter += new EventHandler(ListString_MouseEnter);
+			editTimer.ForeColor  = C_Menu_Title_Normal_Color;
+			Controls.Add(editTimer);
+
+			deleteTimer = new Label();
+			deleteTimer.Location = new System.Drawing.Point(paddingLeft, editTimer.Location.Y + editTimer.Height + paddingTop);
+			deleteTimer.Text = "English";
+			deleteTimer.Size = new Size(itemWidth, itemHeight);
+			deleteTimer.TextAlign = ContentAlignment.MiddleCenter;
+			deleteTimer.Font = new System.Drawing.Font("微软雅黑", 11F, System.Drawing.FontStyle.Regular);
+
+			deleteTimer.Click      += new EventHandler(ListString_Click);
+			deleteTimer.MouseLeave += new EventHandler(ListString_MouseLeave);
+			deleteTimer.MouseEnter += new EventHandler(ListString_MouseEnter);
+			deleteTimer.ForeColor  = C_Menu_Title_Normal_Color;
+
+			Controls.Add(deleteTimer);
+		}
+
+		private void ListString_MouseEnter(object sender, EventArgs e)
+		{
+			Label label = (Label)sender;
+
+			if (label == editTimer)  {
+				editTimer.ForeColor = C_Menu_Title_Focus_Color;
+			}
+
+			if (label == deleteTimer)  {
+				deleteTimer.ForeColor = C_Menu_Title_Focus_Color;
+			}
+		}
+
+		private void ListString_MouseLeave(object sender, EventArgs e)
+		{
+			Label label = (Label)sender;
+
+			if (label == editTimer) {
+				editTimer.ForeColor = C_Menu_Title_Normal_Color;
+			}
+
+			if (label == deleteTimer) {
+				deleteTimer.ForeColor = C_Menu_Title_Normal_Color;
+			}
+		}
+
+		private void ListString_Click(object sender, EventArgs e)
+		{
+			Label label = (Label)sender;
+			hide();
+			// Stays 0 only if the sender is neither label.
+			uint language = 0;
+
+			if (label == editTimer) {
+				language = 1;
+			}
+
+			if (label == deleteTimer) {
+				language = 2;
+			}
+			// The owner's callback runs before the restart dialog is shown.
+			if (languageEditPanelDelegateClick != null)
+			{
+				languageEditPanelDelegateClick();
+			}
+
+			showIsChangeLanguageBox(language);
+		}
+
+		void showIsChangeLanguageBox(uint clickLanguage)
+		{
+			// Picking the language already saved shows no dialog. This method does not write the
+			// setting; the choice is handed to LanguageForm.
+			if(Settings.Default.Language == clickLanguage)
+			{
+				return;
+			}
+			LanguageForm form = new LanguageForm();
+			form.clickLanguage  = clickLanguage;
+			form.Show();
+			if(Tools.IsChineseSimple())
+			{
+				form.showTitle("更改语言需要重启软件，是否确定更改？");
+			}
+			else
+			{
+				form.showTitle("Restart to the change the language?");
+			}
+		}
+
+		/// <summary>
+		/// Entries are built on Load rather than in the constructor, so they use the control's
+		/// final size.
+		/// </summary>
+		private void TimerEditPanel_Load(object sender, EventArgs e)
+		{
+			initListString();
+		}
+
+		/// <summary>
+		/// Draws a 1 px border in RGB 58,58,58 on all four sides.
+		/// </summary>
+		private void TimerEditPanel_Paint(object sender, PaintEventArgs e)
+		{
+			Rectangle rect = new Rectangle(0, 0, this.Width, this.Height);
+			ControlPaint.DrawBorder(e.Graphics, rect
+
+				, Color.FromArgb(colorA, color, color, color), 1, ButtonBorderStyle.Solid  // Left
+				, Color.FromArgb(colorA, color, color, color), 1, ButtonBorderStyle.Solid// Top
+				, Color.FromArgb(colorA, color, color, color), 1, ButtonBorderStyle.Solid    // Right
+				, Color.FromArgb(colorA, color, color, color), 1, ButtonBorderStyle.Solid);
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && (components != null))
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		private void InitializeComponent()
+		{
+			this.SuspendLayout();
+			// 
+			// LanguageEditPanel
+			// 
+			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.Name = "LanguageEditPanel";
+			this.Load += new System.EventHandler(this.TimerEditPanel_Load);
+			this.Paint += new System.Windows.Forms.PaintEventHandler(this.TimerEditPanel_Paint);
+			this.ResumeLayout(false);
+		}
+	}
+}

@@ -994,6 +994,52 @@ namespace _dravaTixFirmwareUpdater.GamePad
     }
 
     /// <summary>
+    /// This is the receiver of UltimateC24G, type 49.
+    /// </summary>
+    public class UltimateYoungRR : GamePadDetailsBase
+    {
+        public override int type()
+        {
+            return 49;
+        }
+
+        public override string name()
+        {
+            IschangeBoot = true;
+            if (Tools.IsChineseSimple())
+            {
+                return "猎户座青春版接收器";
+            }
+            return "dravaTix Ultimate C 2.4g Receiver";
+        }
+
+        public override ushort pid()
+        {
+            return Const.UltimateYoungRR;
+        }
+
+        public override ushort pid_original()
+        {
+            return Const.UltimateYoungRR;
+        }
+
+        public override ushort vid()
+        {
+            return 11720;
+        }
+
+        public override Image miniPicture()
+        {
+            return Resources.UltimateRR;
+        }
+
+        public override Image updatePicture()
+        {
+            return Resources.usbrr_mini;
+        }
+    }
+
+    /// <summary>
     /// This is the NEOGEO receiver. Its list picture is UltimateRR_Block rather than the UltimateRR
     /// shown for the other receivers.
     /// </summary>

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 
+using _dravaTixFirmwareUpdater.Language;
 using _dravaTixFirmwareUpdater.Others;
 using _dravaTixFirmwareUpdater.Properties;
 

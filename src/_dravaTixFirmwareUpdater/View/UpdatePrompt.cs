@@ -1,41 +1,73 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.Windows.Forms;
+using _dravaTixFirmwareUpdater.Data;
 using _dravaTixFirmwareUpdater.GamePad;
 using _dravaTixFirmwareUpdater.Hid;
 using _dravaTixFirmwareUpdater.Others;
-using _dravaTixFirmwareUpdater.Properties;
-using System;
-using System.Drawing;
-using System.Windows.Forms;
 
 namespace _dravaTixFirmwareUpdater.View
 {
     public partial class UpdatePrompt : UserControl
     {
-        private GamePadDetailsBase gamePad;
-
-        /// <summary>
-        /// Read when GamePad is assigned and each time the control becomes visible, so set it
-        /// before either to affect the labels.
-        /// </summary>
-        public bool isError = false;
-        public delegate void FindBootDelegate(GamePadDetailsBase gamepad);
-        /// <summary>
-        /// Must be assigned before a boot device can be matched in findBoot, or that call throws
-        /// NullReferenceException.
-        /// </summary>
-        public FindBootDelegate findbootDelegate = null;
+        private GamePadDetailsBase gamePad = null;
         public GamePadDetailsBase GamePad
         {
-            set
-            {
-                gamePad = value;
-                // Assigning null throws here, because type() is called on the new value.
-                changeUIAndTest(gamePad.type());
-            }
             get
             {
                 return gamePad;
             }
+            set
+            {
+                this.gamePad = value;
+
+                // The type is read from the object that was passed in, before any replacement
+                // below, so the instruction text follows the connected device while the picture
+                // comes from the replacement object. A null value throws here.
+                int t = gamePad.type();
+
+                // For a carry-RR device that is not a gamepad type, the type is moved up by one so
+                // a different instruction set is used. Each check below calls pid() on whatever
+                // object gamePad holds at that point, which may already be a replacement from an
+                // earlier check.
+                if (gamePad.isCarryRR && !gamePad.isGamepadType)
+                {
+                    t++;
+                    if (gamePad.pid() == Const.IDLEJLUltimate24G_G)
+                    {
+                        gamePad = new IDLEJLUltimate24GReceiver();
+                    }
+
+                    if (gamePad.pid() == Const.IDLEJLUltimate)
+                    {
+                        gamePad = new IDLEJLUltimateReceiver();
+                    }
+                    if (gamePad.pid() == 36890)
+                    {
+                        gamePad = new ArcadeStickReceiver();
+                    }
+                    if(gamePad.pid() == Const.UltimateC24G)
+                    {
+                        gamePad = new UltimateYoungRR();
+                    }
+                    if (gamePad.pid() == Const.ArcadeStickXBOXBOOT_PID)
+                    {
+                        gamePad = new ArcadeStickReceiverXBOX();
+                    }
+                    if (gamePad.pid() == Const.NEOGEO)
+                    {
+                        gamePad = new NEOGEORR();
+                    }
+                }
+
+                // The index t and the possibly replaced object are passed together.
+                // updatePicture() is called on the replaced object.
+                changeUIAndTest(t, gamePad);
+            }
         }
+
+        public bool isError = false;
         PictureBox mainPictureBox = new PictureBox();
         PictureBox subPictureBox = new PictureBox();
 
@@ -47,8 +79,9 @@ namespace _dravaTixFirmwareUpdater.View
         Label label3 = new Label();
         public UpdatePrompt()
         {
-            // InitializeComponent must run first: it sets the size to 798x610, and the centring
-            // maths in initMainPictureBox reads Width.
+            // This must run first because it sets the size to 798x610. The centring in
+            // initMainPictureBox reads this.Width, so (798 - 515) * 0.5 = 141.5 gives X = 141. At
+            // the default control width the box would be placed off to the left.
             InitializeComponent();
             initMainPictureBox();
             initSubPictureBox();
@@ -56,160 +89,166 @@ namespace _dravaTixFirmwareUpdater.View
             initTitle2();
             initTitle3();
 
-            // Must follow initMainPictureBox and initSubPictureBox, because it takes its Y
-            // positions from their locations.
+            // This runs after the main and sub boxes are set up because it copies their Y
+            // positions: 45 for the main box and 224 for the sub box. The sub box X becomes 433 +
+            // 20 = 453.
             initN30V2();
-
         }
 
-        private void initMainPictureBox()
+        void initMainPictureBox()
         {
             mainPictureBox.Width = 515;
             mainPictureBox.Height = 315;
-            // Centres horizontally in the 798-wide control, e.g. (798 - 515) * 0.5 = 141.5,
-            // truncated to 141.
-            mainPictureBox.Location=new Point((int)(((float)Width - mainPictureBox.Width) * 0.5), 45);
+            // This centres the box horizontally: (798 - 515) * 0.5 = 141. It sits 45 pixels from
+            // the top.
+            mainPictureBox.Location = new Point((int)((this.Width - mainPictureBox.Width) * 0.5f), 45);
             mainPictureBox.SizeMode = PictureBoxSizeMode.Zoom;
-            mainPictureBox.Image = Resources.fc30;
-            Controls.Add(mainPictureBox);
+            mainPictureBox.Image = Properties.Resources.fc30;
+            this.Controls.Add(mainPictureBox);
         }
-
-        private void initSubPictureBox()
+        void initSubPictureBox()
         {
             subPictureBox.Width = 285;
             subPictureBox.Height = 140;
-            // Visible from the start, but changeUIAndTest hides it for every type except 1.
+            // This position overlaps the bottom of the main box, which ends at 45 + 315 = 360.
+            // changeUIAndTest hides it for every type except 1.
             subPictureBox.Location = new Point(246, 224);
-            subPictureBox.Image = Resources.fc30pro_nes30pro;
+            subPictureBox.Image = Properties.Resources.fc30pro_nes30pro;
             subPictureBox.SizeMode = PictureBoxSizeMode.Zoom;
-            Controls.Add(subPictureBox);
+            this.Controls.Add(subPictureBox);
         }
-
-        private void initTitle1()
+        void initTitle1()
         {
-            label1.Font = Tools.getEnglishFont(12f);
-            // The three step labels share X 113 and sit 45 pixels apart (366, 411, 456).
+            label1.Font = Tools.getEnglishFont(12);
+            // The three instruction lines sit at Y = 366, 411 and 456, which is 45 pixels apart
+            // and just below the main box's bottom edge at 360.
             label1.Location = new Point(113, 366);
             label1.TextAlign = ContentAlignment.TopCenter;
             label1.AutoSize = true;
             label1.Text = S_Strings.start1();
-            Controls.Add(label1);
+            this.Controls.Add(label1);
         }
-
-        private void initTitle2()
+        void initTitle2()
         {
-            label2.Font = Tools.getEnglishFont(12f);
+            label2.Font = Tools.getEnglishFont(12);
             label2.Location = new Point(113, 411);
             label2.TextAlign = ContentAlignment.TopCenter;
             label2.AutoSize = true;
             label2.Text = S_Strings.start2();
-            Controls.Add(label2);
+            this.Controls.Add(label2);
         }
-
-        private void initTitle3()
+        void initTitle3()
         {
-            label3.Font = Tools.getEnglishFont(12f);
+            label3.Font = Tools.getEnglishFont(12);
             label3.Location = new Point(113, 456);
             label3.TextAlign = ContentAlignment.TopCenter;
             label3.AutoSize = true;
             label3.Text = S_Strings.start3();
-            Controls.Add(label3);
+            this.Controls.Add(label3);
         }
-
-        private void initN30V2()
+        void initN30V2()
         {
             mainPictureBoxV2.Width = 333;
             mainPictureBoxV2.Height = 172;
-            // Shares the main picture's top edge (Y 45) at a fixed X of 433.
-            mainPictureBoxV2.Location = new Point(433, mainPictureBox.Location.Y);
+            mainPictureBoxV2.Location = new Point(433, mainPictureBox.Location.Y );
             mainPictureBoxV2.SizeMode = PictureBoxSizeMode.Zoom;
-            mainPictureBoxV2.Image = Resources.n30prov2;
+            mainPictureBoxV2.Image = Properties.Resources.n30prov2;
+            // This box and subPictureBoxv2 start hidden and are placed to the right of the centred
+            // main box.
             mainPictureBoxV2.Visible = false;
-            Controls.Add(mainPictureBoxV2);
+            this.Controls.Add(mainPictureBoxV2);
 
 
             subPictureBoxv2.Width = 285;
             subPictureBoxv2.Height = 140;
-            // Offset 20 to the right of the V2 main picture (X 453) and level with the standard
-            // sub picture (Y 224).
-            subPictureBoxv2.Location = new Point((mainPictureBoxV2.Location.X+20), subPictureBox.Location.Y);
-            subPictureBoxv2.Image = Resources.n30prov2_bottom;
+            subPictureBoxv2.Location = new Point( mainPictureBoxV2.Location.X + 20, subPictureBox.Location.Y);
+            subPictureBoxv2.Image = Properties.Resources.n30prov2_bottom;
             subPictureBoxv2.SizeMode = PictureBoxSizeMode.Zoom;
             subPictureBoxv2.Visible = false;
-            Controls.Add(subPictureBoxv2);
+            this.Controls.Add(subPictureBoxv2);
         }
-
         public void findBoot()
         {
-            // Returns early with no gamepad or while hidden, so nothing is reported for a screen
-            // the user cannot see.
-            if((GamePad == null)  | (this.Visible == false))
+            // Nothing is checked while no device is set or while the prompt is hidden.
+            if(gamePad == null || !this.Visible)
             {
                 return;
             }
-            if(Tools.isThereAnyV2(GamePad)==false)
-            {
-                return;
-            }
-            // Runs the search on the UI thread and blocks the caller until it finishes; the handle
-            // must already exist.
-            this.Invoke(new MethodInvoker(() =>
-            {
 
-                if (Boot.findBootUpdate())
-                {
-                    // A reading of 200 picks the V2 model class; any other value picks the
-                    // original model.
-                    if(SHid.getType()==200)
-                    {
-                        // An exact type match, so a subclass of N30N302 or SN30SN302 matches
-                        // neither branch.
-                        if (GamePad.GetType() == typeof(N30N302))
-                        {
-                            GamePadDetailsBase gp1 = new N302();
-                            findbootDelegate(gp1);
-                        }
-                        if (GamePad.GetType() == typeof(SN30SN302))
-                        {
-                            GamePadDetailsBase gp1 = new SN30V2();
-                            findbootDelegate(gp1);
-                        }
-                    }
-                    else
-                    {
-                        if (GamePad.GetType() == typeof(N30N302))
-                        {
-                            GamePadDetailsBase gp1 = new N30();
-                            findbootDelegate(gp1);
-                        }
-                        if (GamePad.GetType() == typeof(SN30SN302))
-                        {
-                            GamePadDetailsBase gp1 = new SN30();
-                            findbootDelegate(gp1);
-                        }
-                    }
-                    
-                    // Hides even when neither type matched and no delegate was called; this fires
-                    // VisibleChanged again, which hides the V2 pictures.
-                    Visible = false;
-                }
-            }));
+            // Only models for which Tools.isThereAnyV2 returns true are watched for a restart in
+            // update mode.
+            if(!Tools.isThereAnyV2(gamePad))
+            {
+                return;
+            }
+
+            // Invoke runs the check on the UI thread. It needs the control's window handle to
+            // exist, otherwise it throws.
+            this.Invoke(new MethodInvoker(() =>
+             {
+                 if (Boot.findBootUpdate())
+                 {
+                     UInt32 bootid = SHid.getType();
+                     isError = false;
+                     // A boot type of 200 selects the V2 models. Any other value selects the
+                     // first-generation models. Only N30N302 and SN30SN302 are mapped. Other types
+                     // call no delegate but still hide the prompt below.
+                     if (bootid == 200u)
+                     {
+                         if (gamePad.GetType() == typeof(N30N302))
+                         {
+                             N302 t = new N302();
+                             // findbootDelegate must be assigned before a boot device can be
+                             // found, or this call throws.
+                             this.findbootDelegate(t);
+                         }
+
+
+                         if (gamePad.GetType() == typeof(SN30SN302))
+                         {
+                             SN30V2 t = new SN30V2();
+                             this.findbootDelegate(t);
+                         }
+                     } else
+                     {
+                         if (gamePad.GetType() == typeof(N30N302))
+                         {
+                             N30 t = new N30();
+                             this.findbootDelegate(t);
+                         }
+
+
+                         if (gamePad.GetType() == typeof(SN30SN302))
+                         {
+                             SN30 t = new SN30();
+                             this.findbootDelegate(t);
+                         }
+                     }
+                     // The prompt hides itself after the hand-off. This raises VisibleChanged
+                     // again, and that handler hides the V2 picture boxes.
+                     this.Visible = false;
+                 }
+             }));
         }
+        public delegate void FindBootDelegate(GamePadDetailsBase gamepad);
 
         /// <summary>
-        /// Restores default size, picture and texts first, then lets each matching type override
-        /// them; types not listed keep the start texts.
+        /// This is a public field, not an event, so only one handler is held and assigning a new
+        /// one replaces the old one.
         /// </summary>
-        private void changeUIAndTest(int type)
+        public FindBootDelegate findbootDelegate;
+
+        /// <summary>
+        /// The layout and text are reset to the defaults first, so nothing from the previously
+        /// shown model is kept. Type values with no block below show the start1 to start3 text.
+        /// </summary>
+        void changeUIAndTest(int type, GamePadDetailsBase gamePad)
         {
             subPictureBox.Visible = false;
             mainPictureBox.Width = 515;
             mainPictureBox.Height = 315;
-            // Needed because type 1 shrinks the picture; without the reset a later type would keep
-            // the smaller size.
-            mainPictureBox.Location = new Point((int)(((float)Width - mainPictureBox.Width) * 0.5), 45);
-
-            mainPictureBox.Image = GamePad.updatePicture();
+            mainPictureBox.Location = new Point((int)((this.Width - mainPictureBox.Width) * 0.5f), 45);
+            mainPictureBox.Image = gamePad.updatePicture();
             label1.Text = S_Strings.start1();
             label2.Text = S_Strings.start2();
             label3.Text = S_Strings.start3();
@@ -217,16 +256,21 @@ namespace _dravaTixFirmwareUpdater.View
             {
                 mainPictureBox.Width = 333;
                 mainPictureBox.Height = 172;
-                // Keeps the Y of 45 set above; centring 333 gives (798 - 333) * 0.5 = 232.5, so X
-                // becomes 232.
-                mainPictureBox.Location = new Point((int)(((float)Width - mainPictureBox.Width) * 0.5), mainPictureBox.Location.Y);
+                // The narrower box is centred again while keeping Y = 45: (798 - 333) * 0.5 =
+                // 232.5 gives X = 232. This leaves room for the sub picture below it.
+                mainPictureBox.Location = new Point((int)((this.Width - mainPictureBox.Width) * 0.5f), mainPictureBox.Location.Y);
                 subPictureBox.Visible = true;
                 label1.Text = S_Strings.N30ProF30Pro1();
                 label2.Text = S_Strings.N30ProF30Pro2();
                 label3.Text = S_Strings.N30ProF30ProN30ProV2F30ProV23();
             }
-            // Several unrelated type numbers share one set of texts.
-            if ((type == 2) | (type == 18) | (type == 17) | (type == 10))
+            // These blocks are separate ifs, not else-ifs, so when a type appears in more than
+            // one, the last matching block sets the text. For example, 66 ends with pro2Wired2 on
+            // the second line, not pro2XOBXWired2.
+            if (type == 2 ||
+                type == 18 ||
+                type == 17 ||
+                type == 10)
             {
                 label1.Text = S_Strings.zero21();
                 label2.Text = S_Strings.zero22();
@@ -234,6 +278,7 @@ namespace _dravaTixFirmwareUpdater.View
             }
             if (type == 3)
             {
+
                 label1.Text = S_Strings.start1();
                 label2.Text = S_Strings.start2();
                 label3.Text = S_Strings.start3();
@@ -250,55 +295,64 @@ namespace _dravaTixFirmwareUpdater.View
                 label2.Text = S_Strings.RR2();
                 label3.Text = "";
             }
+
             if (type == 6)
             {
                 label1.Text = S_Strings.RR1();
                 label2.Text = S_Strings.RR2();
                 label3.Text = "";
             }
+
             if (type == 7)
             {
                 label1.Text = S_Strings.RR1();
                 label2.Text = S_Strings.RR2();
                 label3.Text = "";
             }
+
             if (type == 19)
             {
                 label1.Text = S_Strings.N30ProV2F30ProV21();
                 label2.Text = S_Strings.N30ProV2F30ProV22();
                 label3.Text = S_Strings.N30ProF30ProN30ProV2F30ProV23();
             }
+
             if (type == 20)
             {
                 label1.Text = S_Strings.GBros1();
                 label2.Text = S_Strings.GBros2();
                 label3.Text = "";
             }
-            if(type == 13)
+
+            if (type == 13)
             {
                 label1.Text = S_Strings.SNProSFPro1();
                 label2.Text = S_Strings.SNProSFPro2();
                 label3.Text = S_Strings.SNProSFPro3();
             }
-            if(type == 23)
+
+            if (type == 23)
             {
                 label1.Text = S_Strings.M301();
                 label2.Text = S_Strings.M302();
                 label3.Text = S_Strings.M303();
             }
-            if(type == 25)
+
+            if (type == 25)
             {
                 label1.Text = S_Strings.SN30Plus1();
                 label2.Text = S_Strings.SN30Plus2();
                 label3.Text = S_Strings.SN30Plus3();
             }
-            if((type == 21)|(type==8))
+
+            if (type == 21 || type == 8)
             {
                 label1.Text = S_Strings.USBRR1();
                 label2.Text = S_Strings.USBRR2();
                 label3.Text = "";
             }
-            if(type==15)
+
+            if (type == 15)
             {
                 label1.Text = S_Strings.N30Modkit1();
                 label2.Text = S_Strings.N30Modkit2();
@@ -334,43 +388,46 @@ namespace _dravaTixFirmwareUpdater.View
                 label2.Text = S_Strings.S30Modkit2();
                 label3.Text = "";
             }
-            if(type==28)
+
+            if (type == 28 || type == 46 || type == 47)
             {
                 label1.Text = S_Strings.Lite1();
                 label2.Text = S_Strings.Lite2();
                 label3.Text = S_Strings.Lite3();
             }
+
             if (type == 30)
             {
                 label1.Text = S_Strings.zero21();
                 label2.Text = S_Strings.zero22();
                 label3.Text = S_Strings.zero23();
             }
-            if(type==31)
+            if (type == 31)
             {
                 label1.Text = S_Strings.xCloud1();
                 label2.Text = S_Strings.xCloud2();
                 label3.Text = S_Strings.xCloud3();
             }
-            if(type == 34)
+            if (type == 34)
             {
                 label1.Text = S_Strings.arcadeStick1();
                 label2.Text = S_Strings.arcadeStick2();
                 label3.Text = S_Strings.arcadeStick3();
             }
-            if (type == 35)
+            if (type == 35 || type == 42 || type == 44)
             {
                 label1.Text = S_Strings.arcadeStick_RR1();
                 label2.Text = "";
                 label3.Text = "";
             }
+
             if (type == 33)
             {
                 label1.Text = S_Strings.SN30Plus1();
                 label2.Text = S_Strings.SN30Plus2();
                 label3.Text = S_Strings.SN30Plus3();
             }
-            if(type == 37)
+            if (type == 37)
             {
                 label1.Text = S_Strings.pro2Wired1();
                 label2.Text = S_Strings.pro2Wired2();
@@ -388,43 +445,169 @@ namespace _dravaTixFirmwareUpdater.View
                 label2.Text = S_Strings.pro2XOBXWired2();
                 label3.Text = "";
             }
-            // Swaps every "3" in the first step for "8"; VisibleChanged does the same, and a
-            // second pass finds no "3" left.
+            if (type == 44)
+            {
+                label1.Text = S_Strings.arcadeStick_RR1();
+                label2.Text = "";
+                label3.Text = "";
+            }
+
+            if (type == 45 || type == 40)
+            {
+                label1.Text = S_Strings.pro2Wired1();
+                label2.Text = S_Strings.pro2XOBXWired2();
+                label3.Text = "";
+            }
+
+            if (type == 41 || type == 43)
+            {
+                label1.Text = S_Strings.HomeKEY();
+                label2.Text = S_Strings.pro2XOBXWired2();
+                label3.Text = "";
+            }
+            if (type == 49)
+            {
+                label1.Text = S_Strings.arcadeStick_RR1();
+                label2.Text = "";
+                label3.Text = "";
+            }
+            if (type == 48 || type == 66)
+            {
+                label1.Text = S_Strings.HomeKEY();
+                label2.Text = S_Strings.pro2XOBXWired2();
+                label3.Text = "";
+            }
+
+            if (type == 50)
+            {
+                label1.Text = S_Strings.pro2Wired1();
+                label2.Text = S_Strings.pro2XOBXWired2();
+                label3.Text = "";
+            }
+
+            if (type == 51)
+            {
+                label1.Text = S_Strings.arcadeStick1Xbox();
+                label2.Text = S_Strings.arcadeStick2Xbox();
+                label3.Text = S_Strings.arcadeStick3Xbox();
+            }
+
+            if (type == 52)
+            {
+                label1.Text = S_Strings.arcadeStick_RR1();
+                label2.Text = "";
+                label3.Text = "";
+            }
+
+            if (type == 57)
+            {
+                label1.Text = S_Strings.M301();
+                label2.Text = S_Strings.M302();
+                label3.Text = S_Strings.M303();
+            }
+
+            if (type == 58)
+            {
+                label1.Text = S_Strings.arcadeStick_RR1();
+                label2.Text = "";
+                label3.Text = "";
+            }
+
+            if (type == 59)
+            {
+                label1.Text = S_Strings.USBRR1();
+                label2.Text = S_Strings.USBRR2();
+                label3.Text = "";
+            }
+
+            if (type == 60)
+            {
+                label1.Text = S_Strings.HomeKEY();
+                label2.Text = S_Strings.SN30Modkit1();
+                label3.Text = S_Strings.zero23();
+            }
+
+            if (type == 66)
+            {
+                label1.Text = S_Strings.HomeKEY();
+                label2.Text = S_Strings.pro2Wired2();
+                label3.Text = "";
+            }
+
+            if (type == 69)
+            {
+                label1.Text = S_Strings.pro2Wired1();
+                label2.Text = S_Strings.m30xbox();
+                label3.Text = "";
+            }
+
+            if (type == 79)
+            {
+                label1.Text = S_Strings.xCloud1();
+                label2.Text = S_Strings.xCloud2();
+                label3.Text = S_Strings.xCloud3();
+            }
+
+            if (type == 92 || type == 99)
+            {
+                label1.Text = S_Strings.USBRR1();
+                label2.Text = S_Strings.USBRR2();
+                label3.Text = "";
+            }
+
+            if (type == 96 || type == 100)
+            {
+                label1.Text = S_Strings.HomeKEY();
+                label2.Text = S_Strings.pro2Wired2();
+                label3.Text = "";
+            }
+
+            if (type == 91)
+            {
+                label1.Text = S_Strings.NGCModkit1();
+                label2.Text = S_Strings.N30Modkit2();
+                label3.Text = "";
+            }
+
+            // In error mode every "3" in the first line becomes "8".
             if (isError)
             {
                 label1.Text = label1.Text.Replace("3", "8");
             }
         }
-
         private void UpdatePrompt_VisibleChanged(object sender, EventArgs e)
         {
-            if (Visible)
+            if (this.Visible)
             {
-                // findBoot can set Visible to false, which re-enters this handler before the
-                // colours below are applied.
+                // findBoot runs before the colours are chosen. When it finds a boot device it
+                // clears isError and hides the control, which raises this handler again through
+                // the else branch.
                 findBoot();
                 if (isError)
                 {
-                    // Error mode colours all three steps red.
+                    // All three lines turn red in error mode. They return to black on the next
+                    // time the control is shown without an error.
                     label1.ForeColor = Color.Red;
                     label2.ForeColor = Color.Red;
                     label3.ForeColor = Color.Red;
+
+                    
+                    // The first line goes through the same "3" to "8" replacement as in
+                    // changeUIAndTest.
                     label1.Text = label1.Text.Replace("3", "8");
                 }
                 else
                 {
-                    // Resets to black so red from an earlier error does not carry over.
+
                     label1.ForeColor = Color.Black;
                     label2.ForeColor = Color.Black;
                     label3.ForeColor = Color.Black;
                 }
-            }
-            else
+            } else
             {
                 mainPictureBoxV2.Visible = false;
                 subPictureBoxv2.Visible = false;
             }
-
         }
     }
 }

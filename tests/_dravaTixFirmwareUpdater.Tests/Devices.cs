@@ -22,11 +22,6 @@ namespace _dravaTixFirmwareUpdater.Tests
             File.WriteAllLines(path, lines);
         }
 
-        public static string[] Lines()
-        {
-            return File.ReadAllLines(path);
-        }
-
         /// <summary>
         /// Pumps the UI thread's messages until the condition holds, or fails after the timeout.
         /// </summary>

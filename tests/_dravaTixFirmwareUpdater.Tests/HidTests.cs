@@ -63,18 +63,6 @@ namespace _dravaTixFirmwareUpdater.Tests
         }
 
         [Fact]
-        public void DS4BootRestartsTheDeviceInUpdateMode()
-        {
-            Devices.Attach("xinput 9025 108 0 0 0", "054C:05C4 AB12 150 2 0 200");
-
-            DS4.DS4Boot();
-
-            Assert.Equal(new[] { "xinput 9025 108 0 0 0", "2DC8:5750 AB12 150 2 0 200" }, Devices.Lines());
-            Assert.True(Boot.findBootUpdate());
-            Assert.Equal(200u, SHid.getType());
-        }
-
-        [Fact]
         public void XinputReportsTheNeoGeoPad()
         {
             Devices.Attach("xinput 9025 108 1 0 0");

@@ -24,8 +24,7 @@ typedef struct {
 } device;
 
 static device found, opened;
-static int has_found, has_opened;
-static enum { NO_REPLY, VERSION_REPLY, BLUETOOTH_REPLY } pending;
+static int has_found, has_opened, reply_pending;
 
 static const unsigned char version_request[] = { 0x05, 0x66, 0xaa, 0x00, 0x21, 0x01 };
 static const unsigned char boot_request[] = { 0x05, 0x66, 0xaa, 0x00, 0x50, 0x01 };
@@ -111,7 +110,7 @@ int open_hid(void)
         return 0;
     opened = found;
     has_opened = 1;
-    pending = NO_REPLY;
+    reply_pending = 0;
     return 1;
 }
 
@@ -119,22 +118,21 @@ int write_ds4_hid(const unsigned char *buffer, unsigned int length, unsigned int
 {
     if (!has_opened)
         return 0;
-    if (buffer == NULL || length == 0) {
-        pending = BLUETOOTH_REPLY;
-    } else if (length >= sizeof version_request && memcmp(buffer, version_request, sizeof version_request) == 0) {
-        pending = VERSION_REPLY;
-    } else if (length >= sizeof boot_request && memcmp(buffer, boot_request, sizeof boot_request) == 0) {
+    /* No buffer is the Bluetooth request: it is answered with the same report. */
+    if (buffer == NULL || length == 0
+        || (length >= sizeof version_request && memcmp(buffer, version_request, sizeof version_request) == 0))
+        reply_pending = 1;
+    else if (length >= sizeof boot_request && memcmp(buffer, boot_request, sizeof boot_request) == 0)
         restart_in_boot_mode();
-    }
     return 1;
 }
 
 int read_ds4_hid(unsigned char *buffer, unsigned int length)
 {
-    if (!has_opened || pending == NO_REPLY)
+    if (!has_opened || !reply_pending)
         return -1;
     fill_report(buffer, length);
-    pending = NO_REPLY;
+    reply_pending = 0;
     return 0;
 }
 

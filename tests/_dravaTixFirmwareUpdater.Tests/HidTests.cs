@@ -37,6 +37,9 @@ namespace _dravaTixFirmwareUpdater.Tests
             Assert.Equal(2, gamepad.Beta);
             Assert.Equal("dravaTix N30 NS GamePad", gamepad.name());
             Assert.False(gamepad.IschangeBoot);
+
+            Devices.Attach("054C:05C4 500A 100 0 0 0");
+            Assert.IsType<PlayStationModkit>(FindDS4());
         }
 
         [Fact]

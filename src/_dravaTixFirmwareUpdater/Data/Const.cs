@@ -28,6 +28,7 @@ namespace _dravaTixFirmwareUpdater.Data
         public const ushort N64Modkit_PID = 0x5007;
         public const ushort PSModkitClassic_PID = 0x5008;
         public const ushort PSModkit_PID = 0x500A;
+        public const ushort NGCModkit_PID = 0x500B;
         public const ushort micro = 0x5010;
         public const ushort microKeyboard = 0x5011;
 

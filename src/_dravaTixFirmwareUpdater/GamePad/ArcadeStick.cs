@@ -555,12 +555,12 @@ namespace _dravaTixFirmwareUpdater.GamePad
 
         public override ushort pid()
         {
-            return Const.PSModkit_PID;
+            return Const.NGCModkit_PID;
         }
 
         public override ushort pid_original()
         {
-            return Const.PSModkit_PID;
+            return Const.NGCModkit_PID;
         }
 
         public override ushort vid()

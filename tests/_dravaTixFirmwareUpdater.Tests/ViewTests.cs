@@ -60,6 +60,7 @@ namespace _dravaTixFirmwareUpdater.Tests
             UpdatePrompt prompt = Prompt(new N30N302());
 
             Assert.Equal(new[] { S_Strings.zero21(), S_Strings.zero22(), S_Strings.zero23() }, Devices.Texts(prompt));
+            Assert.StartsWith("1. Hold L1 + R1 + START", Devices.Texts(Prompt(new PlayStationModkit()))[0]);
         }
 
         [Fact]

@@ -623,7 +623,7 @@ namespace _dravaTixFirmwareUpdater.Others
             }
             else
             {
-                temp = "2. Hold 1 + 2 + START to turn on the controller, LED to blink.";
+                temp = "1. Hold L1 + R1 + START to turn on the controller, LED to blink.";
             }
             return temp;
         }

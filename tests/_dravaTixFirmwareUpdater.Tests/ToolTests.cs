@@ -9,11 +9,12 @@ namespace _dravaTixFirmwareUpdater.Tests
     public class ToolTests
     {
         [Fact]
-        public void VersionStringsReadAsHexDigitsInHundreds()
+        public void VersionStringsReadAsHexNumbers()
         {
-            Assert.Equal(108f, Tools.getVersionIntWithString("108"));
-            Assert.Equal(205f, Tools.getVersionIntWithString("1a5"));
-            Assert.Equal(1500f, Tools.getVersionIntWithString("f00"));
+            Assert.Equal(0x108, Tools.getVersionIntWithString("108"));
+            Assert.Equal(0x1a5, Tools.getVersionIntWithString("1a5"));
+            Assert.True(Tools.getVersionIntWithString("1a5") < Tools.getVersionIntWithString("205"));
+            Assert.Equal(0xf00, Tools.getVersionIntWithString("f00"));
         }
 
         [Fact]

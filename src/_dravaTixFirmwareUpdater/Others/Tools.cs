@@ -135,7 +135,7 @@ namespace _dravaTixFirmwareUpdater.Others
             int s2i = w10With16(s2);
             int s3i = w10With16(s3);
 
-            return s1i * 100 + s2i * 10 + s3i;
+            return s1i * 256 + s2i * 16 + s3i;
         }
 
         public static String GenerateMD5(string txt)

@@ -921,7 +921,7 @@ namespace _dravaTixFirmwareUpdater.Others
             }
             else
             {
-                temp = "2. Hold the PAIR button on the receiver then plug in the USB cable. LED will blink.";
+                temp = "2. Hold the PAIR button on the receiver then plug it into your PC again. LED will blink.";
             }
             return temp;
         }

@@ -160,7 +160,7 @@ namespace _dravaTixFirmwareUpdater.Others
             Random ran=new Random();
             for (int i = 0; i < length; i++)
             {
-                int a = ran.Next(0, 9);
+                int a = ran.Next(0, 10);
                 mac = mac + a;
             }
             return mac;

@@ -145,6 +145,10 @@ namespace _dravaTixFirmwareUpdater.View
 				}
 			}
 
+			for (int i = gamepadConnectedPanel.Controls.Count - 1; i >= 0; i--)
+			{
+				gamepadConnectedPanel.Controls[i].Dispose();
+			}
 			gamepadConnectedPanel.Controls.Clear();
 			for (int i = 0; i < gamePads.Count; i++)
 			{
@@ -257,6 +261,7 @@ namespace _dravaTixFirmwareUpdater.View
 		Image usbImage1;
 		Image usbImage2;
 		Image usbImage3;
+		System.Timers.Timer aTimer;
 		/// <summary>
 		/// Keeps the designer-assigned arrow images and blanks the panels; each tick then reveals
 		/// them one at a time.
@@ -273,7 +278,7 @@ namespace _dravaTixFirmwareUpdater.View
 			// Fires every 1800 ms on a thread-pool thread, which is why each change goes through
 			// Invoke. Within a tick, arrow03 appears at 0 ms, arrow02 at 500, arrow01 at 1000, and
 			// all clear at 1500, leaving 300 ms before the next tick.
-			System.Timers.Timer aTimer = new System.Timers.Timer(1800);
+			aTimer = new System.Timers.Timer(1800);
 			aTimer.Elapsed += usbAnimation;
 			aTimer.AutoReset = true;
 			aTimer.Enabled = true;
@@ -326,6 +331,10 @@ namespace _dravaTixFirmwareUpdater.View
 			if (disposing && (components != null))
 			{
 				components.Dispose();
+			}
+			if (disposing)
+			{
+				aTimer.Dispose();
 			}
 			base.Dispose(disposing);
 		}

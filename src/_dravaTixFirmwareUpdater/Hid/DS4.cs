@@ -31,7 +31,7 @@ namespace _dravaTixFirmwareUpdater.Hid
         private static void findHIDWithVIDPID(UInt16 vid, UInt16 pid, FindedDS4GamePadDelegate block)
         {
 
-            if (SHid.findHid(vid, pid) == true && SHid.open_Hid() == true)
+            if (SHid.findHid(vid, pid) && SHid.open_Hid())
             {
                 // If all 50 attempts fail, block is never called and the caller gets no result.
                 int tryCount = 50;
@@ -52,13 +52,13 @@ namespace _dravaTixFirmwareUpdater.Hid
                             {
                                 // Little-endian 16-bit value in bytes 6 and 7, in hundredths; for
                                 // example 0x2C, 0x01 gives 300, which becomes 3.00.
-                                gamepad.Version = (float)((UInt16)(buffer[6] | buffer[7] << 8)) * 0.01f;
+                                gamepad.Version = (UInt16)(buffer[6] | buffer[7] << 8) * 0.01f;
                                 gamepad.Beta = buffer[8];
                                 // Only these three pids report a boot version; for others it is
                                 // left unset.
-                                if (gamepad.pid() == 0x6002 || gamepad.pid() == 0x6000 || gamepad.pid() == 0x6001)
+                                if (gamepad.pid() == Data.Const.SN30Plus || gamepad.pid() == Data.Const.SF30PRO_PID || gamepad.pid() == Data.Const.SN30PRO_PID)
                                 {
-                                    gamepad.bootVersion = (((UInt16)buffer[10]) | ((UInt16)buffer[11] << 8));
+                                    gamepad.bootVersion = buffer[10] | buffer[11] << 8;
                                 }
                                 // Runs on the worker thread, so Windows Forms callers must marshal
                                 // to the UI thread.
@@ -136,7 +136,7 @@ namespace _dravaTixFirmwareUpdater.Hid
         private static void findHIDWithVIDPID_ZeroBluetooth(UInt16 vid, UInt16 pid, FindedDS4GamePad_ZeroBluetoothDelegate block)
         {
 
-            if (SHid.findHid(vid, pid) == true && SHid.open_Hid() == true)
+            if (SHid.findHid(vid, pid) && SHid.open_Hid())
             {
                 int tryCount = 10;
                 while (tryCount > 0)

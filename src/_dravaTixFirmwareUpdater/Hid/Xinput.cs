@@ -40,7 +40,7 @@ namespace _dravaTixFirmwareUpdater.Hid
                 // Bytes 24 and 25 are read as a little-endian 16-bit value. The return value of
                 // read_xbox_data is ignored, so a failed read leaves zeros, fails this check and
                 // falls through to the rumble path.
-                if (((readData[25] << 8) | readData[24]) == 0x9025)
+                if (((readData[25] << 8) | readData[24]) == Data.Const.NEOGEO)
                 {
                     // Also little-endian. For example, byte 26 = 0x6C and byte 27 = 0x00 give 108,
                     // the highest version reported here.
@@ -48,7 +48,6 @@ namespace _dravaTixFirmwareUpdater.Hid
                     if (version <= 108)
                     {
                         NEOGEO device = new NEOGEO();
-                        IDLEJLUltimate24GReceiver noUseDevice = new IDLEJLUltimate24GReceiver();
                         device.Beta = readData[28];
                         // The value is stored with two decimal places, so 108 becomes 1.08.
                         device.Version = ((float)version) / 100;

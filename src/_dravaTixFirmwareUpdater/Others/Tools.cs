@@ -53,7 +53,7 @@ namespace _dravaTixFirmwareUpdater.Others
         public static GamePadDetailsBase gamepadWithBuf(Byte[] readBuf)
         {
             List<GamePadDetailsBase> gamePadDetailsList = GamePadDetailsList.gamePadDetailsList();
-            UInt16 pid = (UInt16)(((readBuf[3]) << 8) | (readBuf[4]));
+            UInt16 pid = (UInt16)(readBuf[3] << 8 | readBuf[4]);
 
             for (int i = 0; i < gamePadDetailsList.Count; i++)
             {
@@ -64,22 +64,22 @@ namespace _dravaTixFirmwareUpdater.Others
                     {
                         if (readBuf[1] == 0x66)
                         {
-                            gamep.IschangeBoot = readBuf[10] == 0x00 ? false : true;
+                            gamep.IschangeBoot = readBuf[10] != 0x00;
                         }
                         else
                         {
-                            gamep.IschangeBoot = readBuf[5] == 0x00 ? false : true;
+                            gamep.IschangeBoot = readBuf[5] != 0x00;
                         }
                     }
                     if (gamep.pid() == Const.SFCRR_NESRR)
                     {
                         if (readBuf[1] == 0x66)
                         {
-                            gamep.IschangeBoot = readBuf[10] == 0x00 ? false : true;
+                            gamep.IschangeBoot = readBuf[10] != 0x00;
                         }
                         else
                         {
-                            gamep.IschangeBoot = readBuf[5] == 0x00 ? false : true;
+                            gamep.IschangeBoot = readBuf[5] != 0x00;
                         }
                     }
                     return gamep;

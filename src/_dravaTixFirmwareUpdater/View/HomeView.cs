@@ -82,13 +82,12 @@ namespace _dravaTixFirmwareUpdater.View
 		{
 			int width  = this.Width;
 			int height = gamepadConnectedPanel_height;
-			// Despite the names, x holds the vertical offset. The panel's top is Height - 150 -
-			// 75; for a Height of 400 that gives 175.
-			int x      = this.Height - height;
-			int y      = 0;
+			// The panel's top is Height - 150 - 75; for a Height of 400 that gives 175.
+			int x      = 0;
+			int y      = this.Height - height;
 			gamepadConnectedPanel.Width  = width;
 			gamepadConnectedPanel.Height = height;
-			gamepadConnectedPanel.Location  = new System.Drawing.Point(y, x - 75);
+			gamepadConnectedPanel.Location  = new System.Drawing.Point(x, y - 75);
 			this.Controls.Add(gamepadConnectedPanel);
 		}
 

@@ -197,31 +197,27 @@ namespace _dravaTixFirmwareUpdater.View
                      {
                          if (gamePad.GetType() == typeof(N30N302))
                          {
-                             N302 t = new N302();
                              // findbootDelegate must be assigned before a boot device can be
                              // found, or this call throws.
-                             this.findbootDelegate(t);
+                             this.findbootDelegate(new N302());
                          }
 
 
                          if (gamePad.GetType() == typeof(SN30SN302))
                          {
-                             SN30V2 t = new SN30V2();
-                             this.findbootDelegate(t);
+                             this.findbootDelegate(new SN30V2());
                          }
                      } else
                      {
                          if (gamePad.GetType() == typeof(N30N302))
                          {
-                             N30 t = new N30();
-                             this.findbootDelegate(t);
+                             this.findbootDelegate(new N30());
                          }
 
 
                          if (gamePad.GetType() == typeof(SN30SN302))
                          {
-                             SN30 t = new SN30();
-                             this.findbootDelegate(t);
+                             this.findbootDelegate(new SN30());
                          }
                      }
                      // The prompt hides itself after the hand-off. This raises VisibleChanged

@@ -17,9 +17,9 @@ namespace _dravaTixFirmwareUpdater.View
 	{
 		public delegate void LanguageEditPanelDelegateClick();
 
-		private System.Windows.Forms.Label editTimer;
+		private System.Windows.Forms.Label chineseLabel;
 
-		private System.Windows.Forms.Label deleteTimer;
+		private System.Windows.Forms.Label englishLabel;
 
 		public LanguageEditPanelDelegateClick languageEditPanelDelegateClick;
 
@@ -51,46 +51,44 @@ namespace _dravaTixFirmwareUpdater.View
 			int itemHeight    = (int)((Height -3 * paddingTop) *0.5F);
 			int itemWidth     = Width - paddingLeft * 2;
 
-			// editTimer is the Simplified Chinese entry (code 1) and deleteTimer the English entry
-			// (code 2).
-			editTimer = new Label();
-			editTimer.Location = new System.Drawing.Point(paddingLeft, paddingTop);
-			editTimer.Text = "简体中文";
-			editTimer.Size = new Size(itemWidth, itemHeight);
-			editTimer.TextAlign = ContentAlignment.MiddleCenter;
-			editTimer.Font = new System.Drawing.Font("微软雅黑", 11F, System.Drawing.FontStyle.Regular);
+			chineseLabel = new Label();
+			chineseLabel.Location = new System.Drawing.Point(paddingLeft, paddingTop);
+			chineseLabel.Text = "简体中文";
+			chineseLabel.Size = new Size(itemWidth, itemHeight);
+			chineseLabel.TextAlign = ContentAlignment.MiddleCenter;
+			chineseLabel.Font = new System.Drawing.Font("微软雅黑", 11F, System.Drawing.FontStyle.Regular);
 
-			editTimer.Click      += new EventHandler(ListString_Click);
-			editTimer.MouseLeave += new EventHandler(ListString_MouseLeave);
-			editTimer.MouseEnter += new EventHandler(ListString_MouseEnter);
-			editTimer.ForeColor  = C_Menu_Title_Normal_Color;
-			Controls.Add(editTimer);
+			chineseLabel.Click      += new EventHandler(ListString_Click);
+			chineseLabel.MouseLeave += new EventHandler(ListString_MouseLeave);
+			chineseLabel.MouseEnter += new EventHandler(ListString_MouseEnter);
+			chineseLabel.ForeColor  = C_Menu_Title_Normal_Color;
+			Controls.Add(chineseLabel);
 
-			deleteTimer = new Label();
-			deleteTimer.Location = new System.Drawing.Point(paddingLeft, editTimer.Location.Y + editTimer.Height + paddingTop);
-			deleteTimer.Text = "English";
-			deleteTimer.Size = new Size(itemWidth, itemHeight);
-			deleteTimer.TextAlign = ContentAlignment.MiddleCenter;
-			deleteTimer.Font = new System.Drawing.Font("微软雅黑", 11F, System.Drawing.FontStyle.Regular);
+			englishLabel = new Label();
+			englishLabel.Location = new System.Drawing.Point(paddingLeft, chineseLabel.Location.Y + chineseLabel.Height + paddingTop);
+			englishLabel.Text = "English";
+			englishLabel.Size = new Size(itemWidth, itemHeight);
+			englishLabel.TextAlign = ContentAlignment.MiddleCenter;
+			englishLabel.Font = new System.Drawing.Font("微软雅黑", 11F, System.Drawing.FontStyle.Regular);
 
-			deleteTimer.Click      += new EventHandler(ListString_Click);
-			deleteTimer.MouseLeave += new EventHandler(ListString_MouseLeave);
-			deleteTimer.MouseEnter += new EventHandler(ListString_MouseEnter);
-			deleteTimer.ForeColor  = C_Menu_Title_Normal_Color;
+			englishLabel.Click      += new EventHandler(ListString_Click);
+			englishLabel.MouseLeave += new EventHandler(ListString_MouseLeave);
+			englishLabel.MouseEnter += new EventHandler(ListString_MouseEnter);
+			englishLabel.ForeColor  = C_Menu_Title_Normal_Color;
 
-			Controls.Add(deleteTimer);
+			Controls.Add(englishLabel);
 		}
 
 		private void ListString_MouseEnter(object sender, EventArgs e)
 		{
 			Label label = (Label)sender;
 
-			if (label == editTimer)  {
-				editTimer.ForeColor = C_Menu_Title_Focus_Color;
+			if (label == chineseLabel)  {
+				chineseLabel.ForeColor = C_Menu_Title_Focus_Color;
 			}
 
-			if (label == deleteTimer)  {
-				deleteTimer.ForeColor = C_Menu_Title_Focus_Color;
+			if (label == englishLabel)  {
+				englishLabel.ForeColor = C_Menu_Title_Focus_Color;
 			}
 		}
 
@@ -98,12 +96,12 @@ namespace _dravaTixFirmwareUpdater.View
 		{
 			Label label = (Label)sender;
 
-			if (label == editTimer) {
-				editTimer.ForeColor = C_Menu_Title_Normal_Color;
+			if (label == chineseLabel) {
+				chineseLabel.ForeColor = C_Menu_Title_Normal_Color;
 			}
 
-			if (label == deleteTimer) {
-				deleteTimer.ForeColor = C_Menu_Title_Normal_Color;
+			if (label == englishLabel) {
+				englishLabel.ForeColor = C_Menu_Title_Normal_Color;
 			}
 		}
 
@@ -114,11 +112,11 @@ namespace _dravaTixFirmwareUpdater.View
 			// Stays 0 only if the sender is neither label.
 			uint language = 0;
 
-			if (label == editTimer) {
+			if (label == chineseLabel) {
 				language = 1;
 			}
 
-			if (label == deleteTimer) {
+			if (label == englishLabel) {
 				language = 2;
 			}
 			// The owner's callback runs before the restart dialog is shown.
@@ -155,7 +153,7 @@ namespace _dravaTixFirmwareUpdater.View
 		/// Entries are built on Load rather than in the constructor, so they use the control's
 		/// final size.
 		/// </summary>
-		private void TimerEditPanel_Load(object sender, EventArgs e)
+		private void LanguageEditPanel_Load(object sender, EventArgs e)
 		{
 			initListString();
 		}
@@ -163,7 +161,7 @@ namespace _dravaTixFirmwareUpdater.View
 		/// <summary>
 		/// Draws a 1 px border in RGB 58,58,58 on all four sides.
 		/// </summary>
-		private void TimerEditPanel_Paint(object sender, PaintEventArgs e)
+		private void LanguageEditPanel_Paint(object sender, PaintEventArgs e)
 		{
 			Rectangle rect = new Rectangle(0, 0, this.Width, this.Height);
 			ControlPaint.DrawBorder(e.Graphics, rect
@@ -192,8 +190,8 @@ namespace _dravaTixFirmwareUpdater.View
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.Name = "LanguageEditPanel";
-			this.Load += new System.EventHandler(this.TimerEditPanel_Load);
-			this.Paint += new System.Windows.Forms.PaintEventHandler(this.TimerEditPanel_Paint);
+			this.Load += new System.EventHandler(this.LanguageEditPanel_Load);
+			this.Paint += new System.Windows.Forms.PaintEventHandler(this.LanguageEditPanel_Paint);
 			this.ResumeLayout(false);
 		}
 	}

@@ -43,8 +43,7 @@ namespace _dravaTixFirmwareUpdater.GamePad
         }
 
         /// <summary>
-        /// This returns the same value as pid(), as in most entries. IDLEJLUltimateReceiver is the
-        /// one place where the two are written differently.
+        /// This returns the same value as pid(), as in most entries.
         /// </summary>
         public override ushort pid_original()
         {
@@ -222,8 +221,8 @@ namespace _dravaTixFirmwareUpdater.GamePad
 
     /// <summary>
     /// This entry shares type 43 and the English name "dravaTix Ultimate 2.4g" with
-    /// IDLEJLUltimate24G. Its PID comes from Const.IDLEJLUltimate_START, while the other uses the
-    /// literal 12306 (0x3012), so the PID is the only thing that can separate them.
+    /// IDLEJLUltimate24G. Its PID comes from Const.IDLEJLUltimate_START, while the other uses
+    /// Const.IDLEJLUltimate24G_G, so the PID is the only thing that can separate them.
     /// </summary>
     public class IDLEJLUltimate24GSTART : GamePadDetailsBase
     {
@@ -1204,12 +1203,12 @@ namespace _dravaTixFirmwareUpdater.GamePad
 
         public override ushort pid()
         {
-            return 12306;
+            return Const.IDLEJLUltimate24G_G;
         }
 
         public override ushort pid_original()
         {
-            return 12306;
+            return Const.IDLEJLUltimate24G_G;
         }
 
         public override ushort vid()
@@ -1296,14 +1295,9 @@ namespace _dravaTixFirmwareUpdater.GamePad
             return Const.IDLEJLUltimate_RR;
         }
 
-        /// <summary>
-        /// pid() reads Const.IDLEJLUltimate_RR while this returns the literal 24584 (0x6008). This
-        /// is the only entry where the two are written differently, and they disagree whenever that
-        /// constant is not 24584.
-        /// </summary>
         public override ushort pid_original()
         {
-            return 24584;
+            return Const.IDLEJLUltimate_RR;
         }
 
         public override ushort vid()

@@ -39,7 +39,7 @@ namespace _dravaTixFirmwareUpdater.Others
             }
         }
 
-        public static FontFamily getEnglishFontFaily()
+        public static FontFamily getEnglishFontFamily()
         {
             return new FontFamily("Segoe UI Symbol");
         }
@@ -47,7 +47,7 @@ namespace _dravaTixFirmwareUpdater.Others
         public static Font getEnglishFont(int fontSize)
         {
 
-            return new Font(getEnglishFontFaily(), fontSize, FontStyle.Regular);
+            return new Font(getEnglishFontFamily(), fontSize, FontStyle.Regular);
         }
 
         public static GamePadDetailsBase gamepadWithBuf(Byte[] readBuf)
@@ -169,7 +169,7 @@ namespace _dravaTixFirmwareUpdater.Others
         /// <summary>
         /// ascii 码string to byte[]
         /// </summary>
-        public static Byte[] Str_String(string str)
+        public static Byte[] stringToAsciiBytes(string str)
         {
             Byte[] b = new Byte[str.Length];
             char[] c = new char[str.Length];
